@@ -1,0 +1,7 @@
+namespace LoadProfileGenerator.Excel {
+    public class GraphicsCreator {
+        public void Run() {
+            var d = "";
+        }
+    }
+}
