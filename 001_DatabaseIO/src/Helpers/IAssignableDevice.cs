@@ -1,0 +1,6 @@
+namespace DatabaseIO.Helpers
+{
+    public interface IAssignableDevice
+    {
+    }
+}

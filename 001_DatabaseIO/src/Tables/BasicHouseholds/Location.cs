@@ -1,0 +1,6 @@
+namespace DatabaseIO.Tables.BasicHouseholds
+{
+    public class Location
+    {
+    }
+}
