@@ -1,0 +1,4 @@
+namespace SettlementProcessing
+{
+    public record SettlementProcessingOption(string Name, string Directory, string Pattern);
+}
